@@ -3,7 +3,6 @@ using Torrimex.Navsuite.EventMediatorInterface;
 using Torrimex.Navsuite.Common;
 using Torrimex.Navsuite.Geo;
 using Torrimex.Navsuite.VoyageControl;
-using Torrimex.Navsuite.AlarmInterfaces;
 
 namespace Torrimex.Navsuite.EventMediatorPublishableEvents
 {
