@@ -1,6 +1,7 @@
 using System;
 using System.Collections;
 using Torrimex.Navsuite.Common;
+using Torrimex.Navsuite.EventMediatorInterface;
 using Torrimex.Navsuite.Geo;
 using Torrimex.Navsuite.VoyageControl;
 using Xunit;
@@ -9,7 +10,7 @@ namespace Torrimex.Navsuite.EventMediatorPublishableEvents.Tests
 {
 	public class PayloadTests
 	{
-		private static object[] Payload( Torrimex.Navsuite.EventMediatorInterface.PublishableEventArgs e )
+		private static object[] Payload( PublishableEventArgs e )
 		{
 			return Assert.IsType<object[]>( e.Parameters );
 		}
