@@ -18,7 +18,7 @@ namespace Torrimex.Navsuite.EventMediatorPublishableEvents
         /// Create NavObjectEventArgs object based on VM Navigation event args.
         /// </summary>
         /// <param name="e">VM Navigation event args</param>
-        private NavObjectEventArgs(Guid guid, string typeName, NavObjectEventType e, params object[] details)
+        public NavObjectEventArgs(Guid guid, string typeName, NavObjectEventType e, params object[] details)
             : base(guid, typeName, e, details)
         {
         }

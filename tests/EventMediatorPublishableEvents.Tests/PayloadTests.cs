@@ -39,6 +39,19 @@ namespace Torrimex.Navsuite.EventMediatorPublishableEvents.Tests
 		}
 
 		[Fact]
+		public void ANavigationObjectEventCanBeRaisedByItsModule()
+		{
+			Guid guid = Guid.NewGuid();
+
+			object[] payload = Payload( new NavObjectEventArgs( guid, "Waypoint", NavObjectEventType.Deleted, "by user" ) );
+
+			Assert.Equal( guid, payload[ 0 ] );
+			Assert.Equal( "Waypoint", payload[ 1 ] );
+			Assert.Equal( NavObjectEventType.Deleted, payload[ 2 ] );
+			Assert.Equal( new object[] { "by user" }, payload[ 3 ] );
+		}
+
+		[Fact]
 		public void AnExplicitArrayIsThePayloadItself()
 		{
 			object[] payload = Payload( new InstrumentsPanelsChangedArgs( "Engine", true, false, true ) );
