@@ -826,8 +826,8 @@ namespace Torrimex.Navsuite.EventMediatorPublishableEvents
 	[RemoteEvent]
 	public class TrueWindSpeedChangedEventArgs : PublishableEventArgs
 	{
-		public TrueWindSpeedChangedEventArgs( Speed windDirection )
-			: base( windDirection )
+		public TrueWindSpeedChangedEventArgs( Speed windSpeed )
+			: base( windSpeed )
 		{
 		}
 	}
