@@ -227,8 +227,7 @@ namespace Torrimex.Navsuite.EventMediatorPublishableEvents
 		{
 			get
 			{
-				object[] param = ( object[] )Parameters;
-				return ( MasterStatusFlags )param[ 0 ];
+				return ( MasterStatusFlags )( ( object[] )Parameters )[ 0 ];
 			}
 		}
 
@@ -239,8 +238,7 @@ namespace Torrimex.Navsuite.EventMediatorPublishableEvents
 		{
 			get
 			{
-				object[] param = ( object[] )Parameters;
-				return ( MasterStatusFlags )param[ 1 ];
+				return ( MasterStatusFlags )( ( object[] )Parameters )[ 1 ];
 			}
 		}
 
@@ -251,9 +249,8 @@ namespace Torrimex.Navsuite.EventMediatorPublishableEvents
 		{
 			get
 			{
-				object[] param = ( object[] )Parameters;
 				// A null table passed to the constructor comes back as null here.
-				return ( IDictionary )param[ 2 ];
+				return ( IDictionary )( ( object[] )Parameters )[ 2 ];
 			}
 		}
 	}
